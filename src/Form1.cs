@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Intelli_Custom_Resumes_Express
 {
