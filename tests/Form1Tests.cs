@@ -174,6 +174,7 @@ namespace Intelli_Custom_Resumes_Express.Tests
                 Assert.Equal("bold: John Doe", document[1]);
                 Assert.Equal("bold: New York, NY 80100                  \t\t\t                  Email: - \t      jd@mail.example", document[2]);
                 Assert.Equal("bullet: \tExperienced in Project Management for 15 years", document[5]);
+                Assert.Equal("bullet: \tCurrently a Manager in an Enterprise Software company ", document[7]);
                 Assert.Equal("bold: ", document[10]);
                 Assert.Equal("", form.Label7.Text);
             });

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using Intelli_Custom_Resumes_Express;
 using Intelli_Custom_Resumes_Express.My;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
