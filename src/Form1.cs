@@ -989,10 +989,9 @@ namespace Intelli_Custom_Resumes_Express
             setchecked(previousWord);
             for (int i = 0; i <= words.Length - 1; i++)
             {
-                // The comparison uses the word as it was before trimming, so two words that differ
-                // only in trailing quote, period or comma may both be checked; this repeats work
-                // but does not change the result.
-                if (!words[i].Equals(previousWord))
+                // The comparison uses the trimmed word, so words that differ only in a leading or
+                // trailing quote, period or comma are checked and listed once.
+                if (!words[i].Trim(trimChars.ToCharArray()).Equals(previousWord))
                 {
                     words[i] = words[i].Trim(trimChars.ToCharArray());
                     this.setchecked(words[i]);
