@@ -860,9 +860,9 @@ namespace Intelli_Custom_Resumes_Express
                     line = Conversions.ToString(CheckedListBox1.CheckedItems[i]);
                     line = line.Substring(1, line.Length - 1);
                     RichTextBox1.AppendText(line);
-                    // Find returns the first match in the whole box, so a bullet whose text also
-                    // appears earlier puts the caret on that earlier text.
-                    RichTextBox1.SelectionStart = RichTextBox1.Find(line);
+                    // The search starts where the line was appended, so a bullet whose text also
+                    // appears earlier still puts the caret on this line.
+                    RichTextBox1.SelectionStart = RichTextBox1.Find(line, RichTextBox1.TextLength - line.Length, RichTextBoxFinds.None);
                     RichTextBox1.BulletIndent = 6;
                     RichTextBox1.SelectionBullet = true;
                     RichTextBox1.AppendText("\r\n");
@@ -877,7 +877,7 @@ namespace Intelli_Custom_Resumes_Express
                     // An empty line is not searched for, so blank separator lines stay unbolded.
                     if (Operators.CompareString(line, "", false) != 0)
                     {
-                        RichTextBox1.SelectionStart = RichTextBox1.Find(line);
+                        RichTextBox1.SelectionStart = RichTextBox1.Find(line, RichTextBox1.TextLength - line.Length, RichTextBoxFinds.None);
                         RichTextBox1.SelectionFont = new Font(RichTextBox1.SelectionFont, FontStyle.Bold);
                     }
                     RichTextBox1.AppendText("\r\n");
