@@ -900,7 +900,6 @@ namespace Intelli_Custom_Resumes_Express
             try
             {
                 wordApp = new Word.ApplicationClass();
-                wordDoc = new Word.DocumentClass();
                 wordApp.Visible = true;
                 object missing = System.Reflection.Missing.Value;
                 wordDoc = wordApp.Documents.Add(ref missing, ref missing, ref missing, ref missing);
