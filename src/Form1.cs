@@ -1145,7 +1145,7 @@ namespace Intelli_Custom_Resumes_Express
                 SaveFileDialog saveDialog = new SaveFileDialog();
                 saveDialog.DefaultExt = ".txt";
                 saveDialog.Filter = "Text Files|*.txt";
-                saveDialog.InitialDirectory = "My Documents";
+                saveDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 if (saveDialog.ShowDialog() == DialogResult.OK)
                 {
                     string targetFile = saveDialog.FileName;
@@ -1192,7 +1192,7 @@ namespace Intelli_Custom_Resumes_Express
                 OpenFileDialog openDialog = new OpenFileDialog();
                 openDialog.DefaultExt = ".txt";
                 openDialog.Filter = "Text Files|*.txt";
-                openDialog.InitialDirectory = "My Documents";
+                openDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 if (openDialog.ShowDialog() == DialogResult.OK)
                 {
                     string sourceFile = openDialog.FileName;
