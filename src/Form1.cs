@@ -990,9 +990,9 @@ namespace Intelli_Custom_Resumes_Express
             {
                 // The comparison uses the trimmed word, so words that differ only in a leading or
                 // trailing quote, period or comma are checked and listed once.
-                if (!words[i].Trim(trimChars.ToCharArray()).Equals(previousWord))
+                words[i] = words[i].Trim(trimChars.ToCharArray());
+                if (!words[i].Equals(previousWord))
                 {
-                    words[i] = words[i].Trim(trimChars.ToCharArray());
                     this.setchecked(words[i]);
                     previousWord = words[i];
                 }
