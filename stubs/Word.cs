@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Word
     {
         public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible)
         {
-            return new DocumentClass();
+            return new Document();
         }
     }
 
@@ -36,10 +36,6 @@ namespace Microsoft.Office.Interop.Word
         {
             return new Range(this, null);
         }
-    }
-
-    public class DocumentClass : Document
-    {
     }
 
     public class Paragraphs
