@@ -850,9 +850,7 @@ namespace Intelli_Custom_Resumes_Express
                 {
                     line = Conversions.ToString(CheckedListBox1.CheckedItems[i]);
                     RichTextBox1.Text = line + "\r\n";
-                    // line.IndexOf(line) is always 0 here, so this selects the first line from the
-                    // start of the box.
-                    RichTextBox1.Select(line.IndexOf(line), Strings.Len(line));
+                    RichTextBox1.Select(0, Strings.Len(line));
                     RichTextBox1.SelectionFont = new Font(RichTextBox1.SelectionFont, FontStyle.Bold);
                 }
                 else if (CheckedListBox1.CheckedItems[i].ToString().StartsWith("*"))
