@@ -974,7 +974,6 @@ namespace Intelli_Custom_Resumes_Express
             jobText = jobText.Replace("\n", " ");
             jobText = jobText.Replace("\r", " ");
             jobText = jobText.Replace("\t", " ");
-            jobText = jobText.Replace("\r\n", " ");
             // Splitting on single spaces gives an empty entry for each run of spaces, and sorting
             // puts equal words next to each other so repeats can be skipped below.
             string[] words = Strings.Split(jobText, " ", -1, CompareMethod.Binary);
@@ -991,7 +990,7 @@ namespace Intelli_Custom_Resumes_Express
                 words[i] = words[i].Trim(trimChars.ToCharArray());
                 if (!words[i].Equals(previousWord))
                 {
-                    this.setchecked(words[i]);
+                    setchecked(words[i]);
                     previousWord = words[i];
                 }
             }
