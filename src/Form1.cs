@@ -1145,8 +1145,7 @@ namespace Intelli_Custom_Resumes_Express
                 saveDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 if (saveDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string targetFile = saveDialog.FileName;
-                    File.Copy(Label6.Text + "CDetails_read.txt", targetFile, true);
+                    File.Copy(Label6.Text + "CDetails_read.txt", saveDialog.FileName, true);
                 }
             }
             catch (Exception ex)
@@ -1192,11 +1191,10 @@ namespace Intelli_Custom_Resumes_Express
                 openDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 if (openDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string sourceFile = openDialog.FileName;
                     // If the current details file is missing, this copy throws and the restore
                     // stops before anything is replaced.
                     File.Copy(Label6.Text + "CDetails_read.txt", Label6.Text + "CDetails_read_before_restore.txt", true);
-                    File.Copy(sourceFile, Label6.Text + "CDetails_read.txt", true);
+                    File.Copy(openDialog.FileName, Label6.Text + "CDetails_read.txt", true);
                     Form1_Load(sender, e);
                 }
             }
